@@ -213,6 +213,7 @@ public class GameManager : MonoBehaviour
             {
                 PlayerPrefs.SetString("isFirst", "no");
                 creditAmt = 1000;
+                PlayerPrefs.SetInt("credit", creditAmt);
             }
         }
         catch (Exception e)

@@ -338,6 +338,7 @@ public class SlotsManager : MonoBehaviour
 				PlayerPrefs.SetString("isFirst", "no");
 				// dole out starting gold
 					creditAmt = 1000;
+					PlayerPrefs.SetInt("credit", creditAmt);
 			}
 		} catch (Exception e) {
 			Debug.Log(e.Message);
