@@ -15,7 +15,7 @@ public class PositionCamera : MonoBehaviour {
 		
 		float screenRatio = (float)Screen.width / (float)Screen.height;
 		
-		float tgtAspect = 1f;
+		float tgtAspect = screenRatio / targetResolution;
 		
 		Camera cam = GetComponent<Camera>();
 		
