@@ -148,7 +148,7 @@ public partial class SlotsResults : MonoBehaviour {
 		// later ends the bonus in SetBonusItem.
 		if (bonusTypes[line_in] == 3 || bonusTypes[line_in] == 6)
 		{
-			int itemToEliminate = getTrailedBonusRandomInteger(item_in,0,items - 1);
+			int itemToEliminate = getTrailedBonusRandomInteger(item_in,0,items);
 			bonusLineAmounts[itemOffset(round_in,line_in,itemToEliminate)] = 0;
 			bonusLineStates[itemOffset(round_in,line_in,itemToEliminate)] = 3;
 		}

@@ -389,6 +389,8 @@ public partial class SlotsResults : MonoBehaviour
 									  itemSelected, 
 									  bonusRound,
 									  newRound);
+			// Item 12 of a type 7 bonus ends the round even as the first pick.
+			bonusHit = SetBonusItem(line, itemSelected, bonusRound, newRound);
 		}
 		else
 		{
