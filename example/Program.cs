@@ -1,7 +1,7 @@
 // The start: a console host doing Unity's part. It registers the scenes, loads the one named on
 // the command line (default Roulette), runs the frame loop and reads typed commands:
 // load <scene>, click <object>, hold <object> <seconds>, call <object> <method> [args],
-// wait <seconds>, show, quit.
+// wait <seconds>, show, quit. It first starts the game server stand-in and points the game at it.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -11,6 +11,8 @@ public static class Program
 {
 	public static int Main(string[] args)
 	{
+		GameServer server = new GameServer(GameServer.port);
+		ServerManager.serverUrl = server.url;
 		Scenes.Register();
 		UnityHost.Load(args.Length > 0 ? args[0] : "Roulette");
 		UnityHost.Frame();
@@ -23,6 +25,7 @@ public static class Program
 			try { Run(words); }
 			catch (Exception e) { Console.WriteLine("error: " + e.Message); }
 		}
+		server.Stop();
 		return 0;
 	}
 

@@ -40,6 +40,7 @@ public class SocialManager : MonoBehaviour {
     {
 		instance = this;
 		priceBtns.Clear ();
+		userHash.Clear (); picHash.Clear (); scoreHash.Clear ();
 	}
 	
     void Start()
@@ -401,7 +402,7 @@ public class SocialManager : MonoBehaviour {
 		}
 		int j = 1;
 		HideUserFrames();
-		for(int i=rankStart; i<maxFrame+rankStart; i++)
+		for(int i=rankStart; i<Math.Min(maxFrame, scores.Count)+rankStart; i++)
 		{
 			GameObject rankFrame = GameObject.Find("frame"+j);
 			int arrIdx = i;
