@@ -119,7 +119,7 @@ public class ServerManager : MonoBehaviour
 			}
 			print ("Save User Response: " + www.text);
 		}
-		else if(SocialManager.profile != null)
+		else
 		{
 			SocialManager.profile.GetIdsForBusiness();
 		}

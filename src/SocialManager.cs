@@ -40,7 +40,9 @@ public class SocialManager : MonoBehaviour {
     {
 		instance = this;
 		priceBtns.Clear ();
-		userHash.Clear (); picHash.Clear (); scoreHash.Clear ();
+		userHash.Clear ();
+		picHash.Clear ();
+		scoreHash.Clear ();
 	}
 	
     void Start()
