@@ -8,6 +8,10 @@ public static partial class Scenes
 	{
 		UnityHost.Register("Roulette", Roulette);
 		UnityHost.Register("Reset", () => Obj("DeletePlayerPrefs").AddComponent<DeletePlayerPrefs>());
+		UnityHost.Register("Slots100", Slots100);
+		UnityHost.Register("Bonus1", () => Bonus(3, 10));
+		UnityHost.Register("Bonus2", () => Bonus(6, 10));
+		UnityHost.Register("Bonus3", () => Bonus(7, 13));
 	}
 
 	static GameObject Obj(string name, GameObject parent = null, float x = 0, float y = 0, float z = 0)

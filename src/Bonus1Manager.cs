@@ -140,9 +140,9 @@ public class Bonus1Manager : MonoBehaviour {
 			
 			SlotsResultData bdata = slotsResults.proc_bonus(data);
 			data = bdata;
-			// Credit plus the whole bonus win is saved right away, so leaving the scene
-			// mid-animation still keeps the winnings.
-			SaveStats(creditAmt+bdata.totalWinAmount, betAmt, betLines, totalBetAmt);
+			// The starting credit plus the whole bonus win is saved right away, so leaving the
+			// scene mid-animation still keeps the winnings.
+			SaveStats(startCredAmt+bdata.totalWinAmount, betAmt, betLines, totalBetAmt);
 			for (int i=0; i<10; i++) {
 				Debug.Log ("Line Hits: "+i+" "+bdata.slotsBonusLineHits[i]);
 				Debug.Log ("Line Numbers: "+i+" "+bdata.slotsBonusLineNumbers[i]);

@@ -1132,10 +1132,9 @@ public class SlotsManager : MonoBehaviour
 
 	    SlotsResultData resultData = slotsResults.proc_spin(data);
 		data = resultData;
-		// The bonus points come from winAmt as it stands before this spin's payout counts up, plus
-		// one. For example, winAmt 120 and totalBetAmt 50 give ceil(2.4) + 1 = 4, and winAmt 0
-		// gives 1.
-		bonusWinAmt = (int)Math.Ceiling((float)winAmt / (float)totalBetAmt) + 1;
+		// The bonus points come from this spin's win, plus one. For example, a win of 120 and
+		// totalBetAmt 50 give ceil(2.4) + 1 = 4, and no win gives 1.
+		bonusWinAmt = (int)Math.Ceiling((float)data.totalWinAmount / (float)totalBetAmt) + 1;
 		bonusAmt = bonusAmt + bonusWinAmt;
 		bonusWin = 0;
 		// The credits are booked and saved before the reels stop, so the result is stored even if

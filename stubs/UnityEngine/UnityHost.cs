@@ -69,12 +69,7 @@ namespace UnityEngine
 		{
 			frames++;
 			Time.now = frames * Time.fixedStep;
-			foreach (MonoBehaviour mb in Active())
-				if (!mb.started)
-				{
-					mb.started = true;
-					Send(mb, "Start");
-				}
+			StartPending();
 			foreach (MonoBehaviour mb in Active()) Send(mb, "FixedUpdate");
 			foreach (GameObject go in Live)
 				foreach (Rigidbody body in go.components.OfType<Rigidbody>().ToList()) body.Integrate(Time.fixedStep);
@@ -106,16 +101,18 @@ namespace UnityEngine
 		// Mouse down, one held frame, mouse up.
 		public static void Click(string name) { Hold(name, Time.fixedStep); }
 
+		// The pressed object takes the drags and the mouse up, unless it is gone by then.
 		public static void Hold(string name, float seconds)
 		{
-			Mouse(name, "OnMouseDown");
+			GameObject go = Require(name);
+			Mouse(go, "OnMouseDown");
 			Frame();
 			for (long n = Math.Max(1, (long)Math.Round(seconds / Time.fixedStep)); n > 0; n--)
 			{
-				Mouse(name, "OnMouseDrag");
+				Mouse(go, "OnMouseDrag");
 				Frame();
 			}
-			Mouse(name, "OnMouseUp");
+			Mouse(go, "OnMouseUp");
 			Frame();
 		}
 
@@ -155,11 +152,23 @@ namespace UnityEngine
 		}
 
 		// Like Unity, only an object with an enabled collider receives mouse events.
-		static void Mouse(string name, string message)
+		static void Mouse(GameObject go, string message)
 		{
-			GameObject go = Require(name);
-			if (!go.components.Any(c => c is Collider2D && !c.destroyed && ((Collider2D)c).enabled)) return;
+			StartPending();
+			if (go == null || !go.components.Any(c => c is Collider2D && !c.destroyed && ((Collider2D)c).enabled)) return;
 			foreach (MonoBehaviour mb in go.components.OfType<MonoBehaviour>().ToList()) Send(mb, message);
+		}
+
+		// Start comes before a script's first update or input event, as in Unity (a scene loaded
+		// at the end of a frame starts at the next one).
+		static void StartPending()
+		{
+			foreach (MonoBehaviour mb in Active())
+				if (!mb.started)
+				{
+					mb.started = true;
+					Send(mb, "Start");
+				}
 		}
 
 		static List<MonoBehaviour> Active()
