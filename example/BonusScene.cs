@@ -11,11 +11,7 @@ public static partial class Scenes
 		managerObj.AddComponent<Collider2D>();
 		Bonus1Manager manager = managerObj.AddComponent<Bonus1Manager>();
 		manager.round = round;
-		manager.audioBgm = managerObj.AddComponent<AudioSource>();
-		manager.audioBigWin = managerObj.AddComponent<AudioSource>();
-		manager.audioClick = managerObj.AddComponent<AudioSource>();
-		manager.audioSmallWin = managerObj.AddComponent<AudioSource>();
-		manager.audioLever = managerObj.AddComponent<AudioSource>();
+		Sounds(manager);
 		foreach (string name in new[] { "Credit Text", "Win Text", "Line Text", "Bet Text", "Total Bet Text" }) Text(name);
 		Box("youWinBox", "win");
 		Box("collectBox", "congratsTxt");

@@ -8,19 +8,7 @@ public static partial class Scenes
 	{
 		GameObject managerObj = Obj("GameManager");
 		GameManager manager = managerObj.AddComponent<GameManager>();
-		manager.audioBgm = managerObj.AddComponent<AudioSource>();
-		manager.audioSpinBgm = managerObj.AddComponent<AudioSource>();
-		manager.audioBigWin = managerObj.AddComponent<AudioSource>();
-		manager.audioClick = managerObj.AddComponent<AudioSource>();
-		manager.audioLever = managerObj.AddComponent<AudioSource>();
-		manager.audioReelStop = managerObj.AddComponent<AudioSource>();
-		manager.audioSmallWin = managerObj.AddComponent<AudioSource>();
-		manager.audioYouWin = managerObj.AddComponent<AudioSource>();
-		manager.audioFailWin = managerObj.AddComponent<AudioSource>();
-		manager.audioLever2 = managerObj.AddComponent<AudioSource>();
-		manager.audioWallHit = managerObj.AddComponent<AudioSource>();
-		manager.audioBetPlease = managerObj.AddComponent<AudioSource>();
-		manager.audioCoin = managerObj.AddComponent<AudioSource>();
+		Sounds(manager);
 		foreach (string name in new[] { "Credit Text", "Win Text", "Total Bet Text", "Bonus Text", "Bonus Level Text" }) Text(name);
 		Shown("bonusMeter");
 		Box("youWinBox", "win");

@@ -30,6 +30,13 @@ public static partial class Scenes
 		return go;
 	}
 
+	// Each sound that the script's Inspector names, as an AudioSource on its object.
+	static void Sounds(MonoBehaviour script)
+	{
+		foreach (System.Reflection.FieldInfo field in script.GetType().GetFields())
+			if (field.FieldType == typeof(AudioSource)) field.SetValue(script, script.gameObject.AddComponent<AudioSource>());
+	}
+
 	static TextMesh Text(string name, GameObject parent = null)
 	{
 		return Obj(name, parent).AddComponent<TextMesh>();

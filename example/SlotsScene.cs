@@ -9,16 +9,7 @@ public static partial class Scenes
 		GameObject machine = Obj("SlotMachine");
 		SlotsManager slots = machine.AddComponent<SlotsManager>();
 		machine.AddComponent<SlotsResults>();
-		slots.audioBgm = machine.AddComponent<AudioSource>();
-		slots.audioBgm2 = machine.AddComponent<AudioSource>();
-		slots.audioBgm3 = machine.AddComponent<AudioSource>();
-		slots.audioSpinBgm = machine.AddComponent<AudioSource>();
-		slots.audioBigWin = machine.AddComponent<AudioSource>();
-		slots.audioClick = machine.AddComponent<AudioSource>();
-		slots.audioLever = machine.AddComponent<AudioSource>();
-		slots.audioReelStop = machine.AddComponent<AudioSource>();
-		slots.audioSmallWin = machine.AddComponent<AudioSource>();
-		slots.audioFailWin = machine.AddComponent<AudioSource>();
+		Sounds(slots);
 		// One win sound and one picture (symbols_N) for each of the 13 symbols.
 		slots.winAudios = new AudioSource[13];
 		slots.symbolPrefabs = new GameObject[13];
