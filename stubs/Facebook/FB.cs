@@ -10,7 +10,7 @@ using Facebook.MiniJSON;
 
 namespace Facebook
 {
-	public enum HttpMethod { GET, POST, DELETE }
+	public enum HttpMethod { GET, POST }
 
 	public delegate void InitDelegate();
 	public delegate void HideUnityDelegate(bool isGameShown);

@@ -155,7 +155,7 @@ namespace UnityEngine
 
 	public class CircleCollider2D : Collider2D { }
 
-	public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+	public enum ForceMode { Acceleration }
 
 	public class Rigidbody : Component
 	{
@@ -166,11 +166,10 @@ namespace UnityEngine
 
 		public Quaternion rotation { get { return transform.rotation; } set { transform.rotation = value; } }
 
+		// An acceleration in the body's own axes, applied over one fixed step.
 		public void AddRelativeTorque(Vector3 torque, ForceMode mode)
 		{
-			Vector3 world = rotation * torque;
-			float scale = mode == ForceMode.Acceleration || mode == ForceMode.Force ? Time.fixedStep : 1f;
-			angularVelocity = angularVelocity + world * scale;
+			angularVelocity = angularVelocity + rotation * torque * Time.fixedStep;
 		}
 
 		internal void Integrate(float dt)
