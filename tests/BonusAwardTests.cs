@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using Facebook;
 using Facebook.MiniJSON;
 using UnityEngine;
@@ -12,10 +11,9 @@ using Xunit;
 
 public class BonusAwardTests : Harness
 {
-	// GameManager.bonusAmt is internal to the game's assembly.
 	static void SetBonusPoints(int points)
 	{
-		typeof(GameManager).GetField("bonusAmt", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(GameManager.instance, points);
+		GameManager.instance.bonusAmt = points;
 	}
 
 	static void Popup(string title, string message)

@@ -30,6 +30,12 @@ public abstract class Harness : IDisposable
 		UnityHost.Frame();
 	}
 
+	// The game's maths draw from a private System.Random; a test hands in its own.
+	protected static void SetRng(object owner, System.Random rng)
+	{
+		owner.GetType().GetField("rng", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(owner, rng);
+	}
+
 	protected static T Find<T>(string name) where T : Component { return GameObject.Find(name).GetComponent<T>(); }
 	protected static string TextOf(string name) { return Find<TextMesh>(name).text; }
 

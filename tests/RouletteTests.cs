@@ -83,8 +83,7 @@ public class RouletteTests : Harness
 	{
 		Load("Roulette");
 		SpinResult result = SpinRoulette.instance.spinResult;
-		typeof(SpinResult).GetField("rng", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-			.SetValue(result, new ZeroWheel());
+		SetRng(result, new ZeroWheel());
 		Spin();
 		Assert.Equal("0", TextOf("statTxt_0"));
 		Assert.Equal(Color.green, Find<TextMesh>("statTxt_0").color);

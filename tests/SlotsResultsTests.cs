@@ -143,7 +143,7 @@ public class SlotsResultsTests : Harness
 		for (int seed = 0; seed < 300; seed++)
 		{
 			SlotsResults round = new SlotsResults();
-			typeof(SlotsResults).GetField("rng", Private).SetValue(round, new Random(seed));
+			SetRng(round, new Random(seed));
 			SlotsResultData data = round.proc_bonus(new SlotsResultData { slotsBonusSelectedItem = 0, betAmount = 1, testBonus = type });
 			losing.Add(Array.IndexOf(data.slotsBonusLineStates, 3));
 		}

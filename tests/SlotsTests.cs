@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -14,7 +13,7 @@ public class SlotsTests : Harness
 	{
 		if (!dailyBonusDue) PlayerPrefs.SetString("dailyBonusTime", DateTime.Now.ToString("o", CultureInfo.InvariantCulture));
 		Load("Slots100");
-		typeof(SlotsResults).GetField("rng", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(SlotsResults.instance, new System.Random(seed));
+		SetRng(SlotsResults.instance, new System.Random(seed));
 		return SlotsManager.instance;
 	}
 

@@ -3,7 +3,6 @@
 // Pockets are 0-35 for the numbers 1-36, 36 for 0 and 37 for 00.
 using System;
 using System.Linq;
-using System.Reflection;
 using Xunit;
 
 public class SpinResultTests : Harness
@@ -71,7 +70,7 @@ public class SpinResultTests : Harness
 	public void SpinPaysEveryWinningBetWithItsStake()
 	{
 		SpinResult spin = new SpinResult();
-		typeof(SpinResult).GetField("rng", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(spin, new Random(7));
+		SetRng(spin, new Random(7));
 		int pocket = new Random(7).Next(0, 38);
 		int[] bets = Enumerable.Range(0, 161).Select(i => 1 + i % 4).ToArray();
 		int[] expected = bets.Select((bet, i) => Covered(i).Contains(pocket) ? bet * (Odds(i) + 1) : 0).ToArray();
