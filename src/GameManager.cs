@@ -239,7 +239,7 @@ public class GameManager : MonoBehaviour
         int winAmt = amt;
         creditAmt += winAmt;
 
-        SaveStats(creditAmt, betAmt, betLines, totalBetAmt);
+        SaveStats(creditAmt + totalBetAmt, betAmt, betLines, totalBetAmt);
 
         StartCoroutine("PurchaseCredAnim");
         SetScore();
@@ -249,7 +249,7 @@ public class GameManager : MonoBehaviour
     {
         creditAmt += amt;
 
-        SaveStats(creditAmt, betAmt, betLines, totalBetAmt);
+        SaveStats(creditAmt + totalBetAmt, betAmt, betLines, totalBetAmt);
         StartCoroutine("PurchaseCredAnim");
     }
 

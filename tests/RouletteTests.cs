@@ -166,9 +166,11 @@ public class RouletteTests : Harness
 	public void GoldGiftsCountUpAndAreSaved(string method)
 	{
 		Load("Roulette");
+		UnityHost.Click("small_100");
+		UnityHost.Click("chip_149");
 		UnityHost.Call("GameManager", method, "500");
 		UnityHost.Wait(10);
-		Assert.Equal("1500", TextOf("Credit Text"));
+		Assert.Equal("1400", TextOf("Credit Text"));
 		Assert.Equal(1500, PlayerPrefs.GetInt("credit"));
 	}
 
