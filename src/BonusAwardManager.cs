@@ -63,13 +63,28 @@ public class BonusAwardManager {
 		return true;
 	}
 
-	// The awards go to the game in the scene: the slot machine, else the roulette table.
-	static void giveBonusCredits(int amt)
+	// The awards and the social layer reach the game in the scene: the slot machine, else the roulette table.
+	public static void giveBonusCredits(int amt)
 	{
 		if (SlotsManager.instance != null)
 			SlotsManager.instance.giveBonusCredits(amt);
 		else
 			GameManager.instance.giveBonusCredits(amt);
+	}
+
+	public static int getCredit()
+	{
+		if (SlotsManager.instance != null)
+			return SlotsManager.instance.creditAmt;
+		return GameManager.instance.creditAmt;
+	}
+
+	public static void loadStats()
+	{
+		if (SlotsManager.instance != null)
+			SlotsManager.instance.LoadStats();
+		else
+			GameManager.instance.LoadStats();
 	}
 
 	static int getLevel()

@@ -174,7 +174,7 @@ public class ServerManager : MonoBehaviour
 			}
 		}
 		Debug.Log("Score: " + s_d + ", Gold: " + g_d + ", Bonus" + b_d);
-		GameManager.instance.LoadStats();
+		BonusAwardManager.loadStats();
 		if(UpdateSavedData)
 			SaveUser();
 		gotInfo = true;

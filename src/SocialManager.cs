@@ -247,7 +247,7 @@ public class SocialManager : MonoBehaviour {
 	{
         if (FB.IsLoggedIn)
         {	
-			profile.setScore(GameManager.instance.creditAmt);
+			profile.setScore(BonusAwardManager.getCredit());
             Dictionary<string, string> query = new Dictionary<string, string>();            
 			query.Add("score",profile.getScore().ToString());
             FB.API("/me/scores", HttpMethod.POST, SubmitScoreCallback, query);
@@ -318,7 +318,7 @@ public class SocialManager : MonoBehaviour {
 						this.requestFriendId = fromId;
 						this.requestFriendName = fromName;
 						PopupDialog.instance.ShowGiveGoldDialog();
-						GameManager.instance.giveBonusCredits(give_gold);
+						BonusAwardManager.giveBonusCredits(give_gold);
 					}
 				}
 		}

@@ -213,6 +213,21 @@ public class SocialTests : Harness, IDisposable
 	}
 
 	[Fact]
+	public void LoginFromTheSlotMachineTakesTheGiftAndSyncs()
+	{
+		Load("Slots100");
+		UnityHost.Click("connectBtn");
+		UnityHost.Wait(1);
+		Assert.Equal(1500, PlayerPrefs.GetInt("credit"));
+		Assert.Equal("#1 Bea 5200", At(1));
+		Assert.Equal(new Dictionary<string, int> { { "score", 1500 }, { "gold", 0 }, { "bonus", 0 } }, server.Record("7001"));
+		UnityHost.Click("spinBtn");
+		UnityHost.Wait(1);
+		Assert.Equal(PlayerPrefs.GetInt("credit"), server.Record("1001")["score"]);
+		NoOtherExceptions();
+	}
+
+	[Fact]
 	public void GetGoldDialogListsThePricesInTheUsersCurrency()
 	{
 		Login();
