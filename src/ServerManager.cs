@@ -10,7 +10,7 @@ using Facebook.MiniJSON;
 
 public class ServerManager : MonoBehaviour
 {
-	public static string serverUrl = "http://game-server.example";
+	public static string serverUrl = "https://game-server.example";
 	
 	public int score, bonus, gold; // local user score
 	
@@ -129,6 +129,8 @@ public class ServerManager : MonoBehaviour
 	{
 		Debug.Log("Response: " + response);
 		Dictionary<string, object> data = Json.Deserialize(response) as Dictionary<string, object>;
+		if(data == null)
+			return;
 		object d;
 		int s_d = 0;
 		int g_d = 0;
@@ -175,8 +177,8 @@ public class ServerManager : MonoBehaviour
 		}
 		Debug.Log("Score: " + s_d + ", Gold: " + g_d + ", Bonus" + b_d);
 		BonusAwardManager.loadStats();
+		gotInfo = true;
 		if(UpdateSavedData)
 			SaveUser();
-		gotInfo = true;
 	}
 }

@@ -166,7 +166,7 @@ public class SocialManager : MonoBehaviour {
 		{
 			Debug.Log(e.Message);	
 		}
-		for(int i=0; i<friends.Count; i++)
+		for(int i=0; friends != null && i<friends.Count; i++)
 		{
 			try {
 				object obj = friends[i];

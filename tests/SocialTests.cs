@@ -2,10 +2,12 @@
 // stand-in started on a free port for each test.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using Facebook;
 using Facebook.MiniJSON;
 using UnityEngine;
@@ -13,7 +15,7 @@ using Xunit;
 
 public class SocialTests : Harness, IDisposable
 {
-	readonly GameServer server;
+	GameServer server;
 
 	public SocialTests()
 	{
@@ -204,11 +206,28 @@ public class SocialTests : Harness, IDisposable
 	{
 		new HttpClient().PostAsync(server.url + "/s3/user", new FormUrlEncodedContent(new Dictionary<string, string> {
 			{ "fb_id", "7001" }, { "score", "10" }, { "gold", "3" }, { "bonus", "4" }, { "post", "1" } })).Wait();
+		StringWriter log = new StringWriter();
+		Console.SetError(log);
 		Login();
 		UnityHost.Wait(0.5f);
+		Assert.Single(Regex.Matches(log.ToString(), "GameServer: /link/users"));
 		Assert.Equal(PlayerPrefs.GetInt("credit"), server.Record("1001")["score"]);
 		Assert.Equal(3, PlayerPrefs.GetInt("gold"));
 		Assert.Equal(PlayerPrefs.GetInt("bonus"), server.Record("7001")["bonus"]);
+		NoOtherExceptions();
+	}
+
+	[Fact]
+	public void LoadFromAServerThatIsDownIsRetriedOnTheNextSave()
+	{
+		server.Stop();
+		Login();
+		UnityHost.Wait(0.5f);
+		NoOtherExceptions();
+		server = new GameServer(new Uri(server.url).Port);
+		UnityHost.Call("GameManager", "giveBonusCredits", "100");
+		UnityHost.Wait(0.5f);
+		Assert.Equal(PlayerPrefs.GetInt("credit"), server.Record("1001")["score"]);
 		NoOtherExceptions();
 	}
 
