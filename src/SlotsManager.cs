@@ -1089,6 +1089,11 @@ public class SlotsManager : MonoBehaviour
 	IEnumerator SpinAction() {
 		
 		hasResult = false;
+		// The spin is sent on the bet that doSpin staked, even if a bet button changes it during the
+		// waits below.
+		int spinBet = betAmt;
+		int spinLines = betLines;
+		int spinDenom = curDenom;
 		
 		audioSpinBgm.Play();
 		HideAllLines();
@@ -1117,24 +1122,24 @@ public class SlotsManager : MonoBehaviour
 		 
 	    data = new SlotsResultData ();
 	    
-	    data.betAmount = betAmt;
-	    data.betUnit = curDenom;
-	    data.betLines = betLines;
-	    data.betCoins = betAmt;
+	    data.betAmount = spinBet;
+	    data.betUnit = spinDenom;
+	    data.betLines = spinLines;
+	    data.betCoins = spinBet;
 	    
-	    data.totalBetAmount = totalBetAmt;
+	    data.totalBetAmount = spinBet * spinLines;
 		
-		int[] bets = new int[betLines];
-		for (int i = 0; i < betLines; i++) {
-			bets[i] = betAmt;
+		int[] bets = new int[spinLines];
+		for (int i = 0; i < spinLines; i++) {
+			bets[i] = spinBet;
 		}
 		data.slotsLineBets = bets;
 
 	    SlotsResultData resultData = slotsResults.proc_spin(data);
 		data = resultData;
 		// The bonus points come from this spin's win, plus one. For example, a win of 120 and
-		// totalBetAmt 50 give ceil(2.4) + 1 = 4, and no win gives 1.
-		bonusWinAmt = (int)Math.Ceiling((float)data.totalWinAmount / (float)totalBetAmt) + 1;
+		// total bet 50 give ceil(2.4) + 1 = 4, and no win gives 1.
+		bonusWinAmt = (int)Math.Ceiling((float)data.totalWinAmount / (float)(spinBet * spinLines)) + 1;
 		bonusAmt = bonusAmt + bonusWinAmt;
 		bonusWin = 0;
 		// The credits are booked and saved before the reels stop, so the result is stored even if
@@ -1556,7 +1561,7 @@ public class SlotsManager : MonoBehaviour
 			if (!isSpinning && !bgmVolAdj) {
 				bool isPlaying = false;
 				for (int i = 0; i < winAudios.Length; i++) {
-					if (winAudios[i].isPlaying) {
+					if (winAudios[i] != null && winAudios[i].isPlaying) {
 						isPlaying = true;
 					}
 				}
@@ -1640,8 +1645,7 @@ public class SlotsManager : MonoBehaviour
 	}
 	
 	IEnumerator startMaxSpin() {
-		// This sets the bet to the maximum, 10 times curDenom on every unlocked line, but does not
-		// spin.
+		// This sets the bet to the maximum, 10 times curDenom on every unlocked line, then spins.
 		int maxLine = BonusAwardManager.getLineUnlockForLevel(instance.getLevel());
 		betLines = maxLine;
 		betAmt = 10 * curDenom;
@@ -1650,6 +1654,7 @@ public class SlotsManager : MonoBehaviour
 		SetScore();
 		
 		yield return new WaitForSeconds(0.1f);
+		doSpin();
 	}
 	
 	IEnumerator PayoutBonusAnim() {

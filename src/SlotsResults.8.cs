@@ -995,7 +995,7 @@ public partial class SlotsResults : MonoBehaviour
 					case 4:
 						 return  1000;
 					case 5:
-						 return  100;
+						 return  10000;
 					default:
 						 return  0;
 			  }
@@ -1160,10 +1160,10 @@ public partial class SlotsResults : MonoBehaviour
 		
         if(prob < p) 
         {
-         return getRandomInteger(a, t);
+         return getRandomInteger(a, t + 1);
         }
         
-        return getRandomInteger(t + 1, b);
+        return getRandomInteger(t + 1, b + 1);
 	 }
     
     double getRandomDouble()

@@ -344,7 +344,7 @@ public partial class SlotsResults : MonoBehaviour
 		line = data.slotsLine;
 		
 		if (itemSelected < 0 || itemSelected >= maxBonusItems ||
-				bonusRound < 0 || bonusRound > maxBonusRounds ||
+				bonusRound < 0 || bonusRound >= maxBonusRounds ||
 				line < 0 || line >= maxBetLines) {
 			Debug.Log("Bonus illegal condition");
 			bonusLineWinCredits = 0;

@@ -22,6 +22,7 @@ public class setLineBtn : MonoBehaviour {
 			SlotsManager.instance.setLine (lineUpTo);
 			// Previews up to the manager's betLines after setLine has run.
 			SlotsManager.instance.ShowLineUpTo(SlotsManager.instance.betLines);
+			StopCoroutine("lineOff");
 			StartCoroutine("lineOff");
 		}
 	}

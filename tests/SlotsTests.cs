@@ -19,13 +19,18 @@ public class SlotsTests : Harness
 
 	static bool Shown(string name) { return GameObject.Find(name).renderer.enabled; }
 
-	[Fact]
-	public void LeverSpinsTheReelsToAStopAndPaysTheWinLines()
+	// A bet button pressed after the stake is taken, before the result, sets the next spin's bet.
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void LeverSpinsTheReelsToAStopAndPaysTheWinLines(bool betButtonDuringTheSpin)
 	{
 		SlotsManager slots = Slots(7);
 		Assert.Equal("1000", TextOf("Credit Text"));
 		UnityHost.Click("spinBtn");
-		UnityHost.Wait(4);
+		UnityHost.Wait(0.4f);
+		if (betButtonDuringTheSpin) UnityHost.Call("SlotMachine", "incBet");
+		UnityHost.Wait(3.6f);
 		Assert.False(slots.isSpinning);
 		for (int r = 0; r < 5; r++)
 		{
@@ -128,10 +133,14 @@ public class SlotsTests : Harness
 		Assert.Equal("10", TextOf("Bet Text"));
 		UnityHost.Call("SlotMachine", "decBet");
 		Assert.Equal("9", TextOf("Bet Text"));
+		SlotsManager slots = SlotsManager.instance;
 		UnityHost.Call("SlotMachine", "doMaxSpin");
 		Assert.Equal("10", TextOf("Bet Text"));
 		Assert.Equal("50", TextOf("Total Bet Text"));
 		Assert.True(Shown("5"));
+		UnityHost.Wait(4);
+		Assert.Equal(50, slots.data.totalBetAmount);
+		Assert.Equal(950 + slots.data.totalWinAmount, PlayerPrefs.GetInt("credit"));
 		Assert.Empty(UnityHost.exceptions);
 	}
 
@@ -218,7 +227,8 @@ public class SlotsTests : Harness
 	[Fact]
 	public void DailyBonusPaysOnceIn24Hours()
 	{
-		Slots(1, true);
+		// An empty win sound slot stops no timed bonus.
+		Slots(1, true).winAudios[5] = null;
 		UnityHost.Click("spinBtn");
 		UnityHost.Wait(30);
 		Assert.Equal("Daily Bonus", TextOf("title"));
