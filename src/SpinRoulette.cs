@@ -481,7 +481,7 @@ public class SpinRoulette : MonoBehaviour {
 
 		bigWheel.transform.eulerAngles = new Vector3 ( bigWheel.transform.eulerAngles.x, bigWheel.transform.eulerAngles.y , transform.eulerAngles.z );
 		startV=Random.Range (5f,10f);
-		startX=Random.Range (startX,startX+0.01f);
+		startX=Random.Range (-1.45f,-1.45f+0.01f);
 		ballRadius.transform.Rotate(new Vector3(0,0,(float)Random.Range (0,360)));
 		
 		outerX=-1.25f;

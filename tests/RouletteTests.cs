@@ -79,6 +79,20 @@ public class RouletteTests : Harness
 	}
 
 	[Fact]
+	public void EverySpinStartsTheBallFromTheSameSpot()
+	{
+		Load("Roulette");
+		Transform ball = GameObject.Find("ball").transform;
+		for (int n = 0; n < 10; n++)
+		{
+			float start = float.MaxValue;
+			UnityHost.Click("spinBtn");
+			for (int i = 0; i < 3000 && Game.isSpinning; i++, UnityHost.Frame()) start = Math.Min(start, ball.localPosition.x);
+			Assert.InRange(start, -1.45f, -1.40f);
+		}
+	}
+
+	[Fact]
 	public void TheHistoryShowsTheZerosInGreen()
 	{
 		Load("Roulette");
